@@ -47,6 +47,7 @@ namespace Lab04_1
                 return;
             }
             Color pixelColor;
+            WorkBitmap?.Dispose();
             // Only the fixed 512 x 440 region is read and drawn, matching the size of
             // PictureWindow.
             WorkBitmap = new Bitmap(520, 440);
@@ -58,11 +59,11 @@ namespace Lab04_1
             for (int i = 0; i < 512; i++) posB[i] = new int[440];
             int[][] ImageMatrix = new int[512][];
             for (int i = 0; i < 512; i++) ImageMatrix[i] = new int[440];
-            // The source must be at least 512 x 440, because GetPixel throws for coordinates
-            // outside the bitmap.
-            for (int i = 0; i < 512; i++)
+            // GetPixel throws for coordinates outside the bitmap, so a smaller source is read only
+            // up to its edges and the rest of the region stays black.
+            for (int i = 0; i < 512 && i < ImageBitmap.Width; i++)
             {
-                for (int j = 0; j < 440; j++)
+                for (int j = 0; j < 440 && j < ImageBitmap.Height; j++)
                 {
                     pixelColor = ImageBitmap.GetPixel(i, j);
                     posR[i][j] = pixelColor.R;
@@ -162,6 +163,10 @@ namespace Lab04_1
                     PictureWindow.Image = WorkBitmap;
                     break;
             }
+            // The histogram on show stays while HistFlag is 0; a bitmap that is replaced or was
+            // never shown is released.
+            if (HistFlag != 0) HistWindow.Image?.Dispose();
+            if (HistBitmap != HistWindow.Image) HistBitmap?.Dispose();
             // One column per value 0..255 and 440 rows; the columns are drawn upward from the
             // bottom row.
             HistBitmap = new Bitmap(256, 440);
@@ -317,9 +322,21 @@ namespace Lab04_1
             OpenFile.Filter = "JPG (*.jpg)|*.jpg|BMP (*.bmp)|*.bmp|PNG (*.png)|*.png|All files (*.*)|*.*";
             if (OpenFile.ShowDialog() == DialogResult.OK)
             {
-                Bitmap Bmp2 = new Bitmap(OpenFile.FileName);
+                Bitmap Bmp2;
+                try
+                {
+                    Bmp2 = new Bitmap(OpenFile.FileName);
+                }
+                catch (ArgumentException)
+                {
+                    // A file that is not an image leaves the current picture as it was.
+                    MessageBox.Show("Файл не является изображением.", Text);
+                    return;
+                }
 
+                ImageBitmap?.Dispose();
                 ImageBitmap = Bmp2;
+                HistWindow.Image = null;
                 // The loaded bitmap is shown at once, then Computation replaces it with the
                 // redrawn 512 x 440 region.
                 PictureWindow.Image = Bmp2;

@@ -14,13 +14,13 @@ namespace Lab04_1.Tests
         // The picture is (10, 20, 31) but for a 10 x 10 block of (200, 100, 61) at (5, 5).
         static readonly Color Block = Color.FromArgb(200, 100, 61);
 
-        static string SavePicture()
+        static string SavePicture(int width = 512, int height = 440)
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".png");
-            using (Bitmap bmp = new Bitmap(512, 440))
+            using (Bitmap bmp = new Bitmap(width, height))
             {
-                for (int i = 0; i < 512; i++)
-                    for (int j = 0; j < 440; j++)
+                for (int i = 0; i < width; i++)
+                    for (int j = 0; j < height; j++)
                         bmp.SetPixel(i, j, i >= 5 && i < 15 && j >= 5 && j < 15 ? Block : Color.FromArgb(10, 20, 31));
                 bmp.Save(path, ImageFormat.Png);
             }
@@ -35,7 +35,7 @@ namespace Lab04_1.Tests
             item.PerformClick();
         }
 
-        // Изображение → Загрузить изображение, with the dialog's accept or cancel button pressed.
+        // Изображение → Загрузить изображение, with the accept or cancel button of each dialog pressed.
         static void Load(Form1 form, string file, bool accept)
         {
             form.OpenFile.FileName = file;
@@ -43,9 +43,9 @@ namespace Lab04_1.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    timer.Stop();
                     Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
-                    (accept ? dialog.AcceptButton : dialog.CancelButton).PerformClick();
+                    if (dialog != form)
+                        (accept ? dialog.AcceptButton : dialog.CancelButton).PerformClick();
                 };
                 timer.Start();
                 Click(form, 0, 0);
@@ -74,6 +74,17 @@ namespace Lab04_1.Tests
                 Bitmap shown = form.WorkBitmap;
                 Load(form, SavePicture(), false);
                 Assert.Same(shown, form.WorkBitmap);
+
+                // A file that is not an image is refused with a message, and the picture stays.
+                string text = Path.GetTempFileName();
+                File.WriteAllText(text, "not an image");
+                Load(form, text, true);
+                Assert.Same(shown, form.WorkBitmap);
+
+                // A picture smaller than 512 x 440 is drawn up to its edges, the rest black.
+                Load(form, SavePicture(20, 20), true);
+                Assert.Equal(Block.ToArgb(), form.WorkBitmap.GetPixel(7, 7).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), form.WorkBitmap.GetPixel(20, 7).ToArgb());
             }
         }
 
