@@ -76,14 +76,14 @@ namespace Lab04_1
             this.ImageMenu.Name = "ImageMenu";
             this.ImageMenu.Size = new System.Drawing.Size(95, 20);
             this.ImageMenu.Text = "Изображение";
-            this.ImageMenu.Click += new System.EventHandler(this.данныеToolStripMenuItem_Click);
+            this.ImageMenu.Click += new System.EventHandler(this.ImageMenu_Click);
             // 
             // LoadFile
             // 
             this.LoadFile.Name = "LoadFile";
             this.LoadFile.Size = new System.Drawing.Size(205, 22);
             this.LoadFile.Text = "Загрузить изображение";
-            this.LoadFile.Click += new System.EventHandler(this.загрузитьФайлToolStripMenuItem_Click);
+            this.LoadFile.Click += new System.EventHandler(this.LoadFile_Click);
             // 
             // OutputImage
             // 

@@ -305,7 +305,7 @@ namespace Lab04_1
         {
 
         }
-        private void данныеToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ImageMenu_Click(object sender, EventArgs e)
         {
 
         }
@@ -314,7 +314,7 @@ namespace Lab04_1
         /// A new load resets all flags, so the image first appears as the original, with no
         /// histogram and tinted filter mode.
         /// </summary>
-        private void загрузитьФайлToolStripMenuItem_Click(object sender, EventArgs e)
+        private void LoadFile_Click(object sender, EventArgs e)
         {
             ImageFlag = 0;
             HistFlag = 0;
