@@ -67,9 +67,7 @@ namespace Lab04_1
                 {
                     pixelColor = ImageBitmap.GetPixel(i, j);
                     posR[i][j] = pixelColor.R;
-                    pixelColor = ImageBitmap.GetPixel(i, j);
                     posG[i][j] = pixelColor.G;
-                    pixelColor = ImageBitmap.GetPixel(i, j);
                     posB[i][j] = pixelColor.B;
                     // Brightness is the integer mean of the three channels, for example (10 + 20 +
                     // 31) / 3 = 20. It stays within 0..255, so it can serve directly as a
