@@ -57,8 +57,8 @@ namespace Lab04_1
             for (int i = 0; i < 512; i++) posG[i] = new int[440];
             int[][] posB = new int[512][];
             for (int i = 0; i < 512; i++) posB[i] = new int[440];
-            int[][] ImageMatrix = new int[512][];
-            for (int i = 0; i < 512; i++) ImageMatrix[i] = new int[440];
+            int[][] BrightnessMatrix = new int[512][];
+            for (int i = 0; i < 512; i++) BrightnessMatrix[i] = new int[440];
             // GetPixel throws for coordinates outside the bitmap, so a smaller source is read only
             // up to its edges and the rest of the region stays black.
             for (int i = 0; i < 512 && i < ImageBitmap.Width; i++)
@@ -72,7 +72,7 @@ namespace Lab04_1
                     // Brightness is the integer mean of the three channels, for example (10 + 20 +
                     // 31) / 3 = 20. It stays within 0..255, so it can serve directly as a
                     // histogram index.
-                    ImageMatrix[i][j] = (posB[i][j] + posG[i][j] + posR[i][j]) / 3;
+                    BrightnessMatrix[i][j] = (posB[i][j] + posG[i][j] + posR[i][j]) / 3;
                 }
             }
             Color pixel;
@@ -154,7 +154,7 @@ namespace Lab04_1
                     {
                         for (int j = 0; j < 440; j++)
                         {
-                            pixel = Color.FromArgb(ImageMatrix[i][j], ImageMatrix[i][j], ImageMatrix[i][j]);
+                            pixel = Color.FromArgb(BrightnessMatrix[i][j], BrightnessMatrix[i][j], BrightnessMatrix[i][j]);
                             WorkBitmap.SetPixel(i, j, pixel);
                         }
                     }
@@ -274,7 +274,7 @@ namespace Lab04_1
                     {
                         for (int j = 0; j < 440; j++)
                         {
-                            pos[ImageMatrix[i][j]]++;
+                            pos[BrightnessMatrix[i][j]]++;
                         }
                     }
                     for (int i = 0; i < 256; i++)
@@ -320,10 +320,10 @@ namespace Lab04_1
             OpenFile.Filter = "JPG (*.jpg)|*.jpg|BMP (*.bmp)|*.bmp|PNG (*.png)|*.png|All files (*.*)|*.*";
             if (OpenFile.ShowDialog() == DialogResult.OK)
             {
-                Bitmap Bmp2;
+                Bitmap LoadedBitmap;
                 try
                 {
-                    Bmp2 = new Bitmap(OpenFile.FileName);
+                    LoadedBitmap = new Bitmap(OpenFile.FileName);
                 }
                 catch (ArgumentException)
                 {
@@ -333,11 +333,11 @@ namespace Lab04_1
                 }
 
                 ImageBitmap?.Dispose();
-                ImageBitmap = Bmp2;
+                ImageBitmap = LoadedBitmap;
                 HistWindow.Image = null;
                 // The loaded bitmap is shown at once, then Computation replaces it with the
                 // redrawn 512 x 440 region.
-                PictureWindow.Image = Bmp2;
+                PictureWindow.Image = LoadedBitmap;
                 Computation();
 
             }
