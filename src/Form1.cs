@@ -334,6 +334,7 @@ namespace Lab04_1
 
                 ImageBitmap?.Dispose();
                 ImageBitmap = LoadedBitmap;
+                HistWindow.Image?.Dispose();
                 HistWindow.Image = null;
                 // The loaded bitmap is shown at once, then Computation replaces it with the
                 // redrawn 512 x 440 region.
